@@ -72,8 +72,10 @@ namespace Implementation
             //set alarms
             foreach (Control c in gbAlarms.Controls)
             {
+                // Only panels past the last alarm are hidden: hiding a shown panel on every
+                // repaint and showing it again below would end the mouse hover on it.
                 if (c is Panel)
-                    c.Visible = false;
+                    c.Visible = int.Parse(c.Name.Substring("panelAlarm".Length)) <= alarm.alarms.Count;
             }
 
             for (int index = 0; index < alarm.alarms.Count; index++)
