@@ -66,7 +66,7 @@ namespace Implementation
             this.lblDate = new System.Windows.Forms.Label();
             this.lblStatus = new System.Windows.Forms.Label();
             this.timerStatus = new System.Windows.Forms.Timer(this.components);
-            this.pbEscapeHatch = new System.Windows.Forms.PictureBox();
+            this.pbHelp = new System.Windows.Forms.PictureBox();
             this.gbAlarms.SuspendLayout();
             this.panelAlarm3.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pbCancel3)).BeginInit();
@@ -83,7 +83,7 @@ namespace Implementation
             this.panelAlarm1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pbCancel1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pbEdit1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pbEscapeHatch)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbHelp)).BeginInit();
             this.SuspendLayout();
             // 
             // lblHours
@@ -499,18 +499,18 @@ namespace Implementation
             this.timerStatus.Interval = 1000;
             this.timerStatus.Tick += new System.EventHandler(this.timerStatus_Tick);
             // 
-            // pbEscapeHatch
+            // pbHelp
             // 
-            this.pbEscapeHatch.BackColor = System.Drawing.Color.White;
-            this.pbEscapeHatch.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.pbEscapeHatch.Image = global::Implementation.Properties.Resources.square_sans_serif_7_regular;
-            this.pbEscapeHatch.InitialImage = global::Implementation.Properties.Resources.square_sans_serif_7_regular;
-            this.pbEscapeHatch.Location = new System.Drawing.Point(24, 26);
-            this.pbEscapeHatch.Name = "pbEscapeHatch";
-            this.pbEscapeHatch.Size = new System.Drawing.Size(169, 35);
-            this.pbEscapeHatch.TabIndex = 0;
-            this.pbEscapeHatch.TabStop = false;
-            this.pbEscapeHatch.Click += new System.EventHandler(this.pbEscapeHatch_Click);
+            this.pbHelp.BackColor = System.Drawing.Color.White;
+            this.pbHelp.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.pbHelp.Image = global::Implementation.Properties.Resources.square_sans_serif_7_regular;
+            this.pbHelp.InitialImage = global::Implementation.Properties.Resources.square_sans_serif_7_regular;
+            this.pbHelp.Location = new System.Drawing.Point(24, 26);
+            this.pbHelp.Name = "pbHelp";
+            this.pbHelp.Size = new System.Drawing.Size(169, 35);
+            this.pbHelp.TabIndex = 0;
+            this.pbHelp.TabStop = false;
+            this.pbHelp.Click += new System.EventHandler(this.pbHelp_Click);
             // 
             // Form1
             // 
@@ -525,7 +525,7 @@ namespace Implementation
             this.Controls.Add(this.lblSeconds);
             this.Controls.Add(this.lblMinutes);
             this.Controls.Add(this.lblHours);
-            this.Controls.Add(this.pbEscapeHatch);
+            this.Controls.Add(this.pbHelp);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.gbAlarms);
             this.Controls.Add(this.lblDate);
@@ -561,14 +561,14 @@ namespace Implementation
             this.panelAlarm1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pbCancel1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pbEdit1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pbEscapeHatch)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbHelp)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
 
         }
 
         #endregion
-        private System.Windows.Forms.PictureBox pbEscapeHatch;
+        private System.Windows.Forms.PictureBox pbHelp;
         private System.Windows.Forms.Label lblHours;
         private System.Windows.Forms.Label lblMinutes;
         private System.Windows.Forms.Label lblSeconds;

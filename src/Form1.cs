@@ -142,7 +142,7 @@ namespace Implementation
             }
         }
 
-        private void pbEscapeHatch_Click(object sender, EventArgs e)
+        private void pbHelp_Click(object sender, EventArgs e)
         {
             HelpForm f = new HelpForm();
             f.ShowDialog();

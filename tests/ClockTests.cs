@@ -83,7 +83,7 @@ namespace Implementation.Tests
                     opened = true;
                     Ui.Click(Ui.Find<Button>(h, "btnOK"));
                 });
-                Ui.Click(Ui.Find<PictureBox>(f, "pbEscapeHatch"));
+                Ui.Click(Ui.Find<PictureBox>(f, "pbHelp"));
                 Assert.True(opened);
             }
         }
