@@ -32,10 +32,10 @@ namespace Implementation
             // The break is required because Remove changes the list, and continuing the foreach
             // would throw. Only the first match is removed, and an alarm not in the list is
             // ignored.
-            foreach (AlarmTime agtm in this.alarms)
-                if (agtm == at)
+            foreach (AlarmTime a in this.alarms)
+                if (a == at)
                 {
-                    this.alarms.Remove(agtm);
+                    this.alarms.Remove(a);
                     break;
                 }
         }
