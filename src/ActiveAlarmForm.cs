@@ -45,22 +45,26 @@ namespace Implementation
         }
 
         /// <summary>
-        /// Whenever this form is closed, stops the timer that plays the alarm sound
-        /// and changes the status of the <see cref="Form1.first"/> to true,
-        /// so the active alarm form can be called again if necessary.
+        /// Whenever this form is closed, stops the timer that plays the alarm sound,
+        /// stops and releases the sound and its stream, and changes the status of the
+        /// <see cref="Form1.first"/> to true, so the active alarm form can be called again if necessary.
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
         private void ActiveAlarm_FormClosing(object sender, FormClosingEventArgs e)
         {
             this.timerSound.Stop();
+            sound.Stop();
+            sound.Stream.Dispose();
+            sound.Dispose();
             Form1.first = true;
         }
 
         private void timerSound_Tick(object sender, EventArgs e)
         {
             // With a 1000 ms interval this plays at ticks 0, 4, 8, 12 and 16, about every four
-            // seconds. The fifth play raises timesPlayed to 5, so the form closes on that tick.
+            // seconds. The fifth play raises timesPlayed to 5, so the form closes on that tick,
+            // and closing stops that play.
             if (ticks++ % 4 == 0)
                 if(timesPlayed++ != 5)
                 sound.Play();

@@ -155,6 +155,7 @@ namespace Implementation.Tests
                 tick.Invoke(a, new object[] { null, EventArgs.Empty });
                 Assert.Equal(5, ActiveAlarmForm.timesPlayed);
                 Assert.False(a.Visible);
+                Assert.False(ActiveAlarmForm.sound.Stream.CanRead);
             }
         }
     }
